@@ -1,0 +1,5 @@
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class ActivatorAttributeFileToken {
+    internal static string reason;
+  }
+}

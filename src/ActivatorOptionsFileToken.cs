@@ -1,0 +1,9 @@
+using System.Xml;
+
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class ActivatorOptionsFileToken {
+    internal static bool IncreaseReference(XmlReader reader) {
+      return reader.IsStartElement();
+    }
+  }
+}

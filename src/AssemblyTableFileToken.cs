@@ -1,0 +1,9 @@
+using System.Xml;
+
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class AssemblyTableFileToken {
+    internal static XmlException IncreaseReference(string message) {
+      return new XmlException(message);
+    }
+  }
+}

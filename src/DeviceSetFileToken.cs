@@ -1,0 +1,4 @@
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal enum DeviceSetFileToken {
+  }
+}

@@ -1,0 +1,11 @@
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class EmulatorCollectionFileToken {
+    internal static int IncreaseReference(string text, char value) {
+      return text.IndexOf(value);
+    }
+
+    internal static int ListSymbol(string text, char value) {
+      return IncreaseReference(text, value);
+    }
+  }
+}

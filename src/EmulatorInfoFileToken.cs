@@ -1,0 +1,7 @@
+using System.Reflection;
+
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class EmulatorInfoFileToken {
+    internal static Assembly reason;
+  }
+}

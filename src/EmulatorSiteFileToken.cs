@@ -1,0 +1,7 @@
+using System.Xml;
+
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class EmulatorSiteFileToken {
+    internal static XmlParserContext reason;
+  }
+}

@@ -1,0 +1,7 @@
+namespace DraroTec.ManagementEndpoint.Desktop {
+  internal sealed class LineContextFileToken {
+    internal static int IncreaseReference(string text) {
+      return text.Length;
+    }
+  }
+}
