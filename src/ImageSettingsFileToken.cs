@@ -408,7 +408,8 @@ namespace DraroTec.ManagementEndpoint.Desktop
         }
         // Finish order matters: writer, then crypto stream, then reading the memory stream.
         // Reading the memory stream earlier would miss bytes that the outer layers still hold.
-        PcitureManagerFileToken.IncreaseReference(writer);
+        // The root gets a full end tag even when the table is empty, as ce reads one.
+        writer.WriteFullEndElement();
         NodeSetFileToken.IncreaseReference(writer);
         PartitionQueueFileToken.IncreaseReference(cryptoStream);
         ConnectionSettingsFileToken.IncreaseReference(stream);
