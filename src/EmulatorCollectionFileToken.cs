@@ -3,9 +3,5 @@ namespace DraroTec.ManagementEndpoint.Desktop {
     internal static int IncreaseReference(string text, char value) {
       return text.IndexOf(value);
     }
-
-    internal static int ListSymbol(string text, char value) {
-      return IncreaseReference(text, value);
-    }
   }
 }

@@ -17,11 +17,11 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         /// field is still null, ResolveReferencedAssembly returns null.
         /// </summary>
         static TreeNodeTreeFileToken() {
-            ProcessEditorFileToken.IncreaseReference(RegistryFileToken.IncreaseReference(), new ResolveEventHandler(ResolveReferencedAssembly));
-            PcitureAttributeFileToken.IncreaseReference(RegistryFileToken.IncreaseReference(), new ResolveEventHandler(ResolveEmbeddedAssembly));
-            Assembly executingAssembly = NodeDictionaryFileToken.IncreaseReference();
+            AppDomain.CurrentDomain.ResourceResolve += new ResolveEventHandler(ResolveReferencedAssembly);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(ResolveEmbeddedAssembly);
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
             string resourceName = GetResourceName(executingAssembly);
-            resourceAssembly = ClientContextFileToken.IncreaseReference(resourceName);
+            resourceAssembly = Assembly.Load(resourceName);
         }
 
         public TreeNodeTreeFileToken() {
@@ -39,19 +39,19 @@ namespace DraroTec.ManagementEndpoint.Desktop {
             // The locals are set before the try block so the catch can report them even after an
             // early failure.
             try {
-            executingAssembly = NodeDictionaryFileToken.IncreaseReference();
+            executingAssembly = Assembly.GetExecutingAssembly();
             resourceName = GetResourceName(executingAssembly);
 
             // Only a request that matches this assembly's resource name is served from the
-            // embedded data. Any other request gets EmulatorInfoFileToken.reason.
-            if (MenuContextFileToken.IncreaseReference(SolutionListFileToken.IncreaseReference(args), resourceName)) {
-                resource = NetworkInvokerFileToken.IncreaseReference(executingAssembly, resourceName);
+            // embedded data. Any other request gets null.
+            if (args.Name.StartsWith(resourceName)) {
+                resource = executingAssembly.GetManifestResourceStream(resourceName);
 
                 assemblyData = SymbolTableFileToken.IncreaseReference(97L, resource);
-                return BuilderOptionsFileToken.IncreaseReference(assemblyData);
+                return Assembly.Load(assemblyData);
             }
 
-            return EmulatorInfoFileToken.reason;
+            return null;
             } catch (Exception theException) {
                 RegistryInvokerFileToken.InsertPage(theException, sender, args, executingAssembly, resourceName, resource, assemblyData);
                 throw;
@@ -62,16 +62,16 @@ namespace DraroTec.ManagementEndpoint.Desktop {
             int dllNameIndex = 0;
             try {
             // Get dll file name
-            resourceName = ConditionContextFileToken.IncreaseReference(assembly);
+            resourceName = assembly.FullName;
 
             // A negative index means no ',' was found, and in that case the name goes on
             // unchanged.
-            dllNameIndex = EmulatorCollectionFileToken.ListSymbol(resourceName, ',');
+            dllNameIndex = resourceName.IndexOf(',');
             if (dllNameIndex >= 0) {
-                resourceName = GroupSettingsFileToken.IncreaseReference(resourceName, 0, dllNameIndex);
+                resourceName = resourceName.Substring(0, dllNameIndex);
             }
 
-            return MethodAttributeFileToken.IncreaseReference(resourceName, (object)'&');
+            return resourceName + '&';
 
             } catch (Exception theException) {
                 RegistryInvokerFileToken.ListSymbol(theException, assembly, resourceName, dllNameIndex);
@@ -81,27 +81,27 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         static Assembly ResolveReferencedAssembly(object sender, ResolveEventArgs args) {
             string name = default(string);
             Assembly result = default(Assembly);
-            string[] config = default(string[]);
+            string[] resourceNames = default(string[]);
             int index = default(int);
             try {
-            // Matches the requested name against each entry in config. The first match returns
+            // Matches the requested name against each entry in resourceNames. The first match returns
             // resourceAssembly.
-            if (!ReferenceEquals(TreeNodeTreeFileToken.resourceAssembly, null)) {
-                config = TemplateDesignerFileToken.IncreaseReference(TreeNodeTreeFileToken.resourceAssembly);
-                for (index = 0; index < StubSetFileToken.IncreaseReference(config); index++) {
-                    name = config[index];
-                    if (PartitionLoaderFileToken.IncreaseReference(name, SolutionListFileToken.IncreaseReference(args))) {
-                        result = TreeNodeTreeFileToken.resourceAssembly;
+            if (!ReferenceEquals(resourceAssembly, null)) {
+                resourceNames = resourceAssembly.GetManifestResourceNames();
+                for (index = 0; index < resourceNames.Length; index++) {
+                    name = resourceNames[index];
+                    if (name == args.Name) {
+                        result = resourceAssembly;
                         return result;
                     }
                 }
 
-                return EmulatorInfoFileToken.reason;
+                return null;
             }
             // This is reached only when resourceAssembly is null, so the value returned is null.
-            return TreeNodeTreeFileToken.resourceAssembly;
+            return resourceAssembly;
             } catch (Exception theException) {
-                RegistryInvokerFileToken.InsertPage(theException, sender, args, name, result, config, index);
+                RegistryInvokerFileToken.InsertPage(theException, sender, args, name, result, resourceNames, index);
                 throw;
             }
         }

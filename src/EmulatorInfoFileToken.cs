@@ -1,7 +1,0 @@
-using System.Reflection;
-
-namespace DraroTec.ManagementEndpoint.Desktop {
-  internal sealed class EmulatorInfoFileToken {
-    internal static Assembly reason;
-  }
-}

@@ -1,9 +1,0 @@
-using System.Reflection;
-
-namespace DraroTec.ManagementEndpoint.Desktop {
-  internal sealed class NodeDictionaryFileToken {
-    internal static Assembly IncreaseReference() {
-      return Assembly.GetExecutingAssembly();
-    }
-  }
-}
