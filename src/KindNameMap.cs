@@ -75,62 +75,62 @@ namespace DraroTec.ManagementEndpoint.Desktop {
       get {
         try {
           if (namesByKind == null) {
-            Dictionary<StreamDesignerFileToken, string> map = TextFileSetFileToken.IncreaseReference();
+            Dictionary<StreamDesignerFileToken, string> map = new Dictionary<StreamDesignerFileToken, string>();
             // Kind slots sit 4 bytes apart, from 1040 to 1240, giving (1240 - 1040) / 4 + 1 = 51
             // entries. The kind at 1040 gets an empty name.
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1040), string.Empty);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1040), string.Empty);
             // The names are added in a different order from the field declarations. This pairing,
             // not field order, decides which name a kind gets.
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1044), queryCache);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1048), lastId);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1052), rootQuery);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1056), urlList);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1060), childGenerator);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1064), fontID);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1068), activeAddress);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1072), previousSyncObject);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1076), generatorCache);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1080), urlID);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1084), parentTimer);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1088), currentLine);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1092), nextFont);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1096), pathCollection);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1100), addressInitialized);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1104), userDataID);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1108), optionsInitialized);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1112), nameList);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1116), categoryInstance);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1120), previousUserData);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1124), rootPropStore);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1128), lineList);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1132), logInstance);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1136), colorToken);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1140), wrapperAvailable);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1144), captionHandle);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1148), filterCache);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1152), addressHandle);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1156), windowLength);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1160), currentVariable);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1164), activeSession);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1168), sessionEnabled);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1172), pathCount);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1176), syncObjectLength);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1180), childVersion);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1184), containerEnabled);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1188), containerLength);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1192), firstName);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1196), previousGenerator);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1200), childAddress);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1204), container);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1208), parentFilter);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1212), outputHandle);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1216), nameID);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1220), generator);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1224), urlCount);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1228), currentCancel);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1232), sessionID);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1236), previousSession);
-            AspectEditorFileToken.IncreaseReference(map, (StreamDesignerFileToken)ConstantTable.ReadInt32(1240), messageSet);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1044), queryCache);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1048), lastId);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1052), rootQuery);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1056), urlList);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1060), childGenerator);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1064), fontID);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1068), activeAddress);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1072), previousSyncObject);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1076), generatorCache);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1080), urlID);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1084), parentTimer);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1088), currentLine);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1092), nextFont);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1096), pathCollection);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1100), addressInitialized);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1104), userDataID);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1108), optionsInitialized);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1112), nameList);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1116), categoryInstance);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1120), previousUserData);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1124), rootPropStore);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1128), lineList);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1132), logInstance);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1136), colorToken);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1140), wrapperAvailable);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1144), captionHandle);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1148), filterCache);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1152), addressHandle);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1156), windowLength);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1160), currentVariable);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1164), activeSession);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1168), sessionEnabled);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1172), pathCount);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1176), syncObjectLength);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1180), childVersion);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1184), containerEnabled);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1188), containerLength);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1192), firstName);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1196), previousGenerator);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1200), childAddress);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1204), container);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1208), parentFilter);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1212), outputHandle);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1216), nameID);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1220), generator);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1224), urlCount);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1228), currentCancel);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1232), sessionID);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1236), previousSession);
+            map.Add((StreamDesignerFileToken)ConstantTable.ReadInt32(1240), messageSet);
             // Assigned only once the map is complete, so a reader never sees a partly filled map.
             namesByKind = map;
           }
@@ -154,47 +154,47 @@ namespace DraroTec.ManagementEndpoint.Desktop {
           if (kindsByName == null) {
             // The map is cached only after every pair is in place. A failed build leaves
             // kindsByName null, so the next access retries.
-            Dictionary<string, StreamDesignerFileToken> map = TemplateListFileToken.IncreaseReference();
+            Dictionary<string, StreamDesignerFileToken> map = new Dictionary<string, StreamDesignerFileToken>();
             // The empty string is a key too, mapped to the kind at 1244. Kind slots run from 1244
             // to 1384 in 4-byte steps, giving (1384 - 1244) / 4 + 1 = 36 entries.
-            ConnectionInfoFileToken.IncreaseReference(map, string.Empty, (StreamDesignerFileToken)ConstantTable.ReadInt32(1244));
+            map.Add(string.Empty, (StreamDesignerFileToken)ConstantTable.ReadInt32(1244));
             // The remaining keys start 19 bytes apart in StringTable, from 4592 to 5238, giving 35
             // keys that pair in order with the kinds from 1248 on.
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4592), (StreamDesignerFileToken)ConstantTable.ReadInt32(1248));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4611), (StreamDesignerFileToken)ConstantTable.ReadInt32(1252));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4630), (StreamDesignerFileToken)ConstantTable.ReadInt32(1256));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4649), (StreamDesignerFileToken)ConstantTable.ReadInt32(1260));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4668), (StreamDesignerFileToken)ConstantTable.ReadInt32(1264));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4687), (StreamDesignerFileToken)ConstantTable.ReadInt32(1268));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4706), (StreamDesignerFileToken)ConstantTable.ReadInt32(1272));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4725), (StreamDesignerFileToken)ConstantTable.ReadInt32(1276));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4744), (StreamDesignerFileToken)ConstantTable.ReadInt32(1280));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4763), (StreamDesignerFileToken)ConstantTable.ReadInt32(1284));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4782), (StreamDesignerFileToken)ConstantTable.ReadInt32(1288));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4801), (StreamDesignerFileToken)ConstantTable.ReadInt32(1292));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4820), (StreamDesignerFileToken)ConstantTable.ReadInt32(1296));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4839), (StreamDesignerFileToken)ConstantTable.ReadInt32(1300));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4858), (StreamDesignerFileToken)ConstantTable.ReadInt32(1304));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4877), (StreamDesignerFileToken)ConstantTable.ReadInt32(1308));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4896), (StreamDesignerFileToken)ConstantTable.ReadInt32(1312));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4915), (StreamDesignerFileToken)ConstantTable.ReadInt32(1316));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4934), (StreamDesignerFileToken)ConstantTable.ReadInt32(1320));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4953), (StreamDesignerFileToken)ConstantTable.ReadInt32(1324));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4972), (StreamDesignerFileToken)ConstantTable.ReadInt32(1328));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(4991), (StreamDesignerFileToken)ConstantTable.ReadInt32(1332));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5010), (StreamDesignerFileToken)ConstantTable.ReadInt32(1336));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5029), (StreamDesignerFileToken)ConstantTable.ReadInt32(1340));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5048), (StreamDesignerFileToken)ConstantTable.ReadInt32(1344));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5067), (StreamDesignerFileToken)ConstantTable.ReadInt32(1348));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5086), (StreamDesignerFileToken)ConstantTable.ReadInt32(1352));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5105), (StreamDesignerFileToken)ConstantTable.ReadInt32(1356));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5124), (StreamDesignerFileToken)ConstantTable.ReadInt32(1360));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5143), (StreamDesignerFileToken)ConstantTable.ReadInt32(1364));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5162), (StreamDesignerFileToken)ConstantTable.ReadInt32(1368));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5181), (StreamDesignerFileToken)ConstantTable.ReadInt32(1372));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5200), (StreamDesignerFileToken)ConstantTable.ReadInt32(1376));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5219), (StreamDesignerFileToken)ConstantTable.ReadInt32(1380));
-            ConnectionInfoFileToken.IncreaseReference(map, StringTable.ReadString(5238), (StreamDesignerFileToken)ConstantTable.ReadInt32(1384));
+            map.Add(StringTable.ReadString(4592), (StreamDesignerFileToken)ConstantTable.ReadInt32(1248));
+            map.Add(StringTable.ReadString(4611), (StreamDesignerFileToken)ConstantTable.ReadInt32(1252));
+            map.Add(StringTable.ReadString(4630), (StreamDesignerFileToken)ConstantTable.ReadInt32(1256));
+            map.Add(StringTable.ReadString(4649), (StreamDesignerFileToken)ConstantTable.ReadInt32(1260));
+            map.Add(StringTable.ReadString(4668), (StreamDesignerFileToken)ConstantTable.ReadInt32(1264));
+            map.Add(StringTable.ReadString(4687), (StreamDesignerFileToken)ConstantTable.ReadInt32(1268));
+            map.Add(StringTable.ReadString(4706), (StreamDesignerFileToken)ConstantTable.ReadInt32(1272));
+            map.Add(StringTable.ReadString(4725), (StreamDesignerFileToken)ConstantTable.ReadInt32(1276));
+            map.Add(StringTable.ReadString(4744), (StreamDesignerFileToken)ConstantTable.ReadInt32(1280));
+            map.Add(StringTable.ReadString(4763), (StreamDesignerFileToken)ConstantTable.ReadInt32(1284));
+            map.Add(StringTable.ReadString(4782), (StreamDesignerFileToken)ConstantTable.ReadInt32(1288));
+            map.Add(StringTable.ReadString(4801), (StreamDesignerFileToken)ConstantTable.ReadInt32(1292));
+            map.Add(StringTable.ReadString(4820), (StreamDesignerFileToken)ConstantTable.ReadInt32(1296));
+            map.Add(StringTable.ReadString(4839), (StreamDesignerFileToken)ConstantTable.ReadInt32(1300));
+            map.Add(StringTable.ReadString(4858), (StreamDesignerFileToken)ConstantTable.ReadInt32(1304));
+            map.Add(StringTable.ReadString(4877), (StreamDesignerFileToken)ConstantTable.ReadInt32(1308));
+            map.Add(StringTable.ReadString(4896), (StreamDesignerFileToken)ConstantTable.ReadInt32(1312));
+            map.Add(StringTable.ReadString(4915), (StreamDesignerFileToken)ConstantTable.ReadInt32(1316));
+            map.Add(StringTable.ReadString(4934), (StreamDesignerFileToken)ConstantTable.ReadInt32(1320));
+            map.Add(StringTable.ReadString(4953), (StreamDesignerFileToken)ConstantTable.ReadInt32(1324));
+            map.Add(StringTable.ReadString(4972), (StreamDesignerFileToken)ConstantTable.ReadInt32(1328));
+            map.Add(StringTable.ReadString(4991), (StreamDesignerFileToken)ConstantTable.ReadInt32(1332));
+            map.Add(StringTable.ReadString(5010), (StreamDesignerFileToken)ConstantTable.ReadInt32(1336));
+            map.Add(StringTable.ReadString(5029), (StreamDesignerFileToken)ConstantTable.ReadInt32(1340));
+            map.Add(StringTable.ReadString(5048), (StreamDesignerFileToken)ConstantTable.ReadInt32(1344));
+            map.Add(StringTable.ReadString(5067), (StreamDesignerFileToken)ConstantTable.ReadInt32(1348));
+            map.Add(StringTable.ReadString(5086), (StreamDesignerFileToken)ConstantTable.ReadInt32(1352));
+            map.Add(StringTable.ReadString(5105), (StreamDesignerFileToken)ConstantTable.ReadInt32(1356));
+            map.Add(StringTable.ReadString(5124), (StreamDesignerFileToken)ConstantTable.ReadInt32(1360));
+            map.Add(StringTable.ReadString(5143), (StreamDesignerFileToken)ConstantTable.ReadInt32(1364));
+            map.Add(StringTable.ReadString(5162), (StreamDesignerFileToken)ConstantTable.ReadInt32(1368));
+            map.Add(StringTable.ReadString(5181), (StreamDesignerFileToken)ConstantTable.ReadInt32(1372));
+            map.Add(StringTable.ReadString(5200), (StreamDesignerFileToken)ConstantTable.ReadInt32(1376));
+            map.Add(StringTable.ReadString(5219), (StreamDesignerFileToken)ConstantTable.ReadInt32(1380));
+            map.Add(StringTable.ReadString(5238), (StreamDesignerFileToken)ConstantTable.ReadInt32(1384));
             kindsByName = map;
           }
 
