@@ -27,8 +27,8 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         /// Runs once, before first use of the type, and sets both shared flags from nonzero checks.
         /// </summary>
         static ConfigLoaderFileToken() {
-            container = DockingPaneLoaderFileToken.IncreaseReference(2284) != 0;
-            parentFilter = DockingPaneLoaderFileToken.IncreaseReference(2288) != 0;
+            container = ConstantTable.ReadInt32(2284) != 0;
+            parentFilter = ConstantTable.ReadInt32(2288) != 0;
         }
         /// <summary>
         /// Read-only from outside, but code in the assembly can still set the field directly.

@@ -37,7 +37,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
             get {
                 try {
                     if (object.ReferenceEquals(resourceMan, null)) {
-                        global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(DomainListFileToken.IncreaseReference(1),
+                        global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(StringTable.ReadString(1),
                             typeof(PluginInfoFileToken).Assembly);
                         resourceMan = temp;
                     }
@@ -87,10 +87,10 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string AuthenticatingTxt {
             get {
                 try {
-                    // The number passed to IncreaseReference selects the resource key. It must
+                    // The number passed to ReadString selects the resource key. It must
                     // stay the same as the key stored in the resource file, or this property
                     // returns null.
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(122), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(122), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -101,7 +101,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string AuthenticationErrorMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(157), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(157), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -112,7 +112,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string AuthenticationErrorTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(202), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(202), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -123,7 +123,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string AuthenticationsExceededMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(251), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(251), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -138,7 +138,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string ConfirmUninstallMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(304), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(304), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -149,7 +149,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string ConfirmUninstallTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(343), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(343), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -160,7 +160,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string ConnectionErrorMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(386), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(386), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -171,7 +171,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string EvaluationExpiredMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(423), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(423), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -182,7 +182,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string EvaluationInvalidMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(464), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(464), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -193,7 +193,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidAuthenticationKeyMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(505), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(505), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -204,7 +204,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidAuthenticationKeyTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(560), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(560), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -215,7 +215,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidComputerMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(619), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(619), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -230,7 +230,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidILSFile {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(656), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(656), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -241,7 +241,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidKeyMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(685), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(685), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -252,7 +252,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidKeyTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(712), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(712), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -263,7 +263,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidLicenseTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(743), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(743), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -274,7 +274,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidProductMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(782), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(782), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -285,7 +285,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string InvalidSignatureMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(817), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(817), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -296,7 +296,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string LicenseFile {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(856), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(856), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -310,7 +310,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string LicenseFileFilter {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(879), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(879), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -321,7 +321,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string LicenseInstalledTxt {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(914), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(914), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -332,7 +332,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string LoadLicenseTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(953), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(953), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -343,7 +343,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string NoLicenseInstalledTxt {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(986), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(986), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -354,7 +354,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string ReadErrorMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1029), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1029), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -365,7 +365,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string ReadErrorTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1054), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1054), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -376,7 +376,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string ReadXmlErrorMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1083), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1083), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -387,7 +387,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string SaveLicenseTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1114), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1114), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -398,7 +398,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string UnauthenticatedLicenseMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1147), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1147), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -409,7 +409,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string UninstallErrorMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1198), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1198), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -420,7 +420,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string UninstallErrorTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1233), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1233), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -431,7 +431,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string UnknownProductTxt {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1272), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1272), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -446,7 +446,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string WaitTxt {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1307), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1307), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -457,7 +457,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string WriteErrorMsg {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1322), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1322), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;
@@ -468,7 +468,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         internal static string WriteErrorTitle {
             get {
                 try {
-                    return ResourceManager.GetString(DomainListFileToken.IncreaseReference(1349), resourceCulture);
+                    return ResourceManager.GetString(StringTable.ReadString(1349), resourceCulture);
                 } catch (Exception theException) {
                 RegistryInvokerFileToken.ExitToolbox(theException);
                 throw;

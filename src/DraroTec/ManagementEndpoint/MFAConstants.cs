@@ -10,9 +10,9 @@ namespace DraroTec.ManagementEndpoint {
         /// <summary>
         /// Public and not readonly, so any referencing code can reassign these keys.
         /// </summary>
-        public static string MFA_ENABLED_PROVIDER = DraroTec.ManagementEndpoint.Desktop.DomainListFileToken.IncreaseReference(2040);
-        public static string MFA_ENABLED_GOOGLEAUTHENTICATOR = DraroTec.ManagementEndpoint.Desktop.DomainListFileToken.IncreaseReference(2079);
-        public static string MFA_ENABLED_YUBIKEY = DraroTec.ManagementEndpoint.Desktop.DomainListFileToken.IncreaseReference(2118);
-        public static string MFA_ENABLED_MICROSOFTMFA = DraroTec.ManagementEndpoint.Desktop.DomainListFileToken.IncreaseReference(2133);
+        public static string MFA_ENABLED_PROVIDER = DraroTec.ManagementEndpoint.Desktop.StringTable.ReadString(2040);
+        public static string MFA_ENABLED_GOOGLEAUTHENTICATOR = DraroTec.ManagementEndpoint.Desktop.StringTable.ReadString(2079);
+        public static string MFA_ENABLED_YUBIKEY = DraroTec.ManagementEndpoint.Desktop.StringTable.ReadString(2118);
+        public static string MFA_ENABLED_MICROSOFTMFA = DraroTec.ManagementEndpoint.Desktop.StringTable.ReadString(2133);
     }
 }
