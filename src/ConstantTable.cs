@@ -75,7 +75,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
       if (length < 1) {
         return;
       }
-      BlockCopy((Array)data, offset, target, 0, length);
+      BlockCopy(data, offset, target, 0, length);
     }
   }
 }

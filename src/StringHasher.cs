@@ -13,9 +13,9 @@ namespace DraroTec.ManagementEndpoint.Desktop {
         if (text != null) {
           hash = (uint)ConstantTable.ReadInt32(1388);
           index = ConstantTable.ReadInt32(1392);
-          while (index < LineContextFileToken.IncreaseReference(text)) {
+          while (index < text.Length) {
             // The uint product wraps modulo 2^32 in the default unchecked context.
-            hash = (ImageConverterFileToken.IncreaseReference(text, index) ^ hash) * (uint)ConstantTable.ReadInt32(1396);
+            hash = (text[index] ^ hash) * (uint)ConstantTable.ReadInt32(1396);
             index += ConstantTable.ReadInt32(1400);
           }
         }
@@ -24,7 +24,7 @@ namespace DraroTec.ManagementEndpoint.Desktop {
       }
       catch(Exception ex) {
         // Passes the input and the partial state to ListSymbol before rethrowing.
-        RegistryInvokerFileToken.ListSymbol(ex, (object)text, (object)hash, (object)index);
+        RegistryInvokerFileToken.ListSymbol(ex, text, hash, index);
         throw;
       }
     }
